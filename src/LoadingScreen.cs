@@ -1,0 +1,4 @@
+public class LoadingScreen: UnityEngine.MonoBehaviour
+{
+    public static string levelname;
+}
