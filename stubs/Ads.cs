@@ -1,4 +1,4 @@
-// Stand-in for Unity Ads and the AdMob plug-in: there is no ad network here, so no ad is ever ready or shown.
+// Stand-in for Unity Ads and the AdMob plug-in: no ad network here, so no ad is ready or shown.
 namespace UnityEngine.Advertisements
 {
     public static class Advertisement

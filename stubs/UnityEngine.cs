@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, which is not rebuilt here: only what the scripts use.
+// Stand-in for the Unity engine, which is not rebuilt here.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -29,7 +29,7 @@ namespace UnityEngine
         public void SetActive(bool value)=> this.activeSelf= value;
     }
 
-    public class MonoBehaviour: Object
+    public class MonoBehaviour
     {
         public GUITexture guiTexture;
 
