@@ -39,7 +39,7 @@ public class LevelButtonClicker: UnityEngine.MonoBehaviour
         }
 
         // The object's name must be a plain integer like "3", or int.Parse throws.
-        this.loadlevel= int.Parse(((UnityEngine.Object)this.guiTexture).name);
+        this.loadlevel= int.Parse(this.guiTexture.name);
     }
 
     private void OnMouseEnter()
