@@ -60,10 +60,9 @@ public class LevelButtonClicker: UnityEngine.MonoBehaviour
             this.audio.PlayOneShot(this.btnClick);
         }
 
-        // The upper bound is exclusive, so i is 0 or 1: AdMob half the time, otherwise Unity Ads
+        // The upper bound is exclusive, so Range gives 0 or 1: AdMob half the time, otherwise Unity Ads
         // only when ready.
-        int i= UnityEngine.Random.Range(0, 2);
-        if (i== 0)
+        if (UnityEngine.Random.Range(0, 2)== 0)
         {
             AdmobAd.Instance().LoadInterstitialAd(false);
         }
